@@ -156,6 +156,9 @@ namespace DRAREMEX
             {
                 if (backersWorkers1)
                 {
+                    // 等被取消的轮询结束，并释放表格刷新锁，再重新启动
+                    while (backgroundWorker1.IsBusy) Application.DoEvents();
+                    DgvRefreshIsBusy = false;
                     backgroundWorker1.RunWorkerAsync();
                 }
                 e.Cancel = true;
@@ -266,6 +269,7 @@ namespace DRAREMEX
                     Tab0.stationMax = Convert.ToInt32(text站号min.Text);
                 }
 
+                modbus.SerialPort1.Close();//连接或扫描后串口仍打开，打开时不能改串口名称
                 modbus.SerialPort1.PortName = combox串口名称.Text;
                 // Data bits are fixed at 8; the scan does not vary them.
                 modbus.SerialPort1.DataBits = 8;
@@ -1280,19 +1284,19 @@ namespace DRAREMEX
         }
 
         /// <summary>
-        /// The radio button names and the chart types they set are crossed: the "L" button selects
-        /// Spline and the "S" button selects Line. Only series 0 and 1 are changed.
+        /// The "L" (折线) button selects Line and the "S" (曲线) button selects Spline. Only series 0
+        /// and 1 are changed.
         /// </summary>
         private void radioButton_绘图线条选择L折线_CheckedChanged(object sender, EventArgs e)
         {
-            F1.chart1.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
-            F1.chart1.Series[1].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+            F1.chart1.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
+            F1.chart1.Series[1].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
         }
 
         private void radioButton_绘图线条选择S曲线_CheckedChanged(object sender, EventArgs e)
         {
-            F1.chart1.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            F1.chart1.Series[1].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
+            F1.chart1.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+            F1.chart1.Series[1].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
         }
 
         private void radioButton_XY坐标显示选择自动适应_CheckedChanged(object sender, EventArgs e)

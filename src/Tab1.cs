@@ -261,6 +261,7 @@ namespace DRAREMEX
         {
             // Binding is suspended while rows are hidden. The loop starts at row 1, and row 0 is
             // collapsed to zero height instead of being hidden.
+            Form1.cm.Position = 0;//当前行移到第0行，Mono 不允许隐藏当前行
             Form1.cm.SuspendBinding();
             Form1.F1.dataGridView1.ClearSelection();
             for (int i = 1; i < Form1.F1.dataGridView1.RowCount; i++)
