@@ -120,20 +120,12 @@ namespace DRAREMEX
             // on, so row 0 is the new-row placeholder, and Mono does not keep values written to
             // that row. The box gets one real row instead.
             DataGridView dgv2 = Form1.F1.dataGridView2;
-            //报警框只作显示，不留选中色（选中色会盖住报警的红字）
-            dgv2.SelectionChanged += (sender, e) =>
-            {
-                if (dgv2.SelectedCells.Count > 0)
-                {
-                    dgv2.ClearSelection();
-                }
-            };
             dgv2.AllowUserToAddRows = false;
             if (dgv2.Rows.Count == 0)
             {
                 dgv2.Rows.Add();//报警框固定一行
             }
-            dgv2.ClearSelection();
+            dgv2.ClearSelection();//不留选中色，免得盖住报警的红字
             dgv2_RowHeight = dgv2.RowTemplate.Height;
             dgv2_HeaderHeight = dgv2.ColumnHeadersHeight;
             dgv2_CellFont = dgv2.DefaultCellStyle.Font;

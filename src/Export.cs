@@ -34,8 +34,7 @@ namespace DRAREMEX
 
         /// <summary>
         /// Writes a header line of column names, then one line per grid row, in UTF-8 with BOM.
-        /// Every row is written, also rows hidden by the group tree. A value holding a comma,
-        /// quote or line break is quoted, so that csv_To_Dgv reads the same fields back.
+        /// Every row is written, also rows hidden by the group tree.
         /// </summary>
         public static void Dg_To_Csv(DataGridView dgv, string fileName)
         {
@@ -43,31 +42,20 @@ namespace DRAREMEX
             {
                 StringBuilder sb = new StringBuilder();
                 //表头：列名
-                for (int j = 0; j < dgv.Columns.Count; j++)
+                string[] line = new string[dgv.Columns.Count];
+                for (int j = 0; j < line.Length; j++)
                 {
-                    if (j > 0)
-                    {
-                        sb.Append(',');
-                    }
-                    sb.Append(csv_Field(dgv.Columns[j].Name));
+                    line[j] = dgv.Columns[j].Name;
                 }
-                sb.Append("\r\n");
+                sb.Append(string.Join(",", line) + "\r\n");
                 //每一行的值
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    if (dgv.Rows[i].IsNewRow)
+                    for (int j = 0; j < line.Length; j++)
                     {
-                        continue;
+                        line[j] = Convert.ToString(dgv.Rows[i].Cells[j].Value);
                     }
-                    for (int j = 0; j < dgv.Columns.Count; j++)
-                    {
-                        if (j > 0)
-                        {
-                            sb.Append(',');
-                        }
-                        sb.Append(csv_Field(Convert.ToString(dgv.Rows[i].Cells[j].Value)));
-                    }
-                    sb.Append("\r\n");
+                    sb.Append(string.Join(",", line) + "\r\n");
                 }
                 File.WriteAllText(fileName, sb.ToString(), new UTF8Encoding(true));
 
@@ -104,7 +92,7 @@ namespace DRAREMEX
         /// Copies the <paramref name="columnName"/> column of a file written by Dg_To_Csv into the
         /// grid column of that name. Rows are matched by 功能编号 through
         /// Sqlcode.dgvAllParamName_Id; numbers not in the grid are skipped, and so are grid cells
-        /// showing "---" (locked) and file values "---" (the placeholder, not a value).
+        /// showing "---" (locked).
         /// </summary>
         public static void csv_To_Dgv(DataGridView dgv, string columnName, string fileName)
         {
@@ -138,12 +126,12 @@ namespace DRAREMEX
                     }
                     //按功能编号找表格行
                     int rowIndex = Sqlcode.dgvAllParamName_Id.IndexOf(record[idIndex].Trim());
-                    if (rowIndex < 0 || rowIndex >= dgv.Rows.Count)
+                    if (rowIndex < 0)
                     {
                         continue;
                     }
                     DataGridViewCell cell = dgv.Rows[rowIndex].Cells[columnName];
-                    if (Convert.ToString(cell.Value) == "---" || record[valueIndex] == "---")
+                    if (Convert.ToString(cell.Value) == "---")
                     {
                         continue;
                     }
@@ -170,137 +158,35 @@ namespace DRAREMEX
         public static void csv_To_form(DataGridView dgv)
         {
             string path = Environment.CurrentDirectory + "/my_file/软件版本.csv";
-            dgv.Columns.Clear();
             if (!File.Exists(path))
             {
                 return;
             }
-            try
+            List<string[]> table = csv_Read(path);
+            //表头作为列，其余行作为数据
+            foreach (string name in table[0])
             {
-                List<string[]> table = csv_Read(path);
-                if (table.Count == 0)
-                {
-                    return;
-                }
-                //表头作为列
-                foreach (string name in table[0])
-                {
-                    int j = dgv.Columns.Add(name, name);
-                    dgv.Columns[j].SortMode = DataGridViewColumnSortMode.NotSortable;
-                }
-                //其余行作为数据，多余的字段舍去
-                for (int i = 1; i < table.Count; i++)
-                {
-                    object[] values = new object[dgv.Columns.Count];
-                    for (int j = 0; j < values.Length && j < table[i].Length; j++)
-                    {
-                        values[j] = table[i][j];
-                    }
-                    dgv.Rows.Add(values);
-                }
+                dgv.Columns[dgv.Columns.Add(name, name)].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
-            catch (Exception ex)
+            for (int i = 1; i < table.Count; i++)
             {
-                dgv.Columns.Clear();
-                Form1.my_MessageBoxgrade = "错误";
-                Form1.my_MessageBoxwarning = "软件版本文件读取失败" + Environment.NewLine + ex.Message;
+                dgv.Rows.Add(table[i]);
             }
         }
         #endregion
 
-        #region CSV读写
+        #region CSV读取
         /// <summary>
-        /// Quotes a field only when it holds a comma, a quote or a line break.
-        /// </summary>
-        private static string csv_Field(string value)
-        {
-            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
-            {
-                return value;
-            }
-            return "\"" + value.Replace("\"", "\"\"") + "\"";
-        }
-
-        /// <summary>
-        /// Reads a CSV file into records. UTF-8 (with or without BOM) is expected; a file that is
-        /// not valid UTF-8, such as one saved again by a spreadsheet as GBK, is read as GBK.
-        /// Blank lines are skipped and header names are trimmed.
+        /// Reads a comma-separated UTF-8 file (BOM or not) into records; blank lines are skipped.
         /// </summary>
         private static List<string[]> csv_Read(string fileName)
         {
-            byte[] bytes = File.ReadAllBytes(fileName);
-            string text;
-            try
-            {
-                text = new UTF8Encoding(false, true).GetString(bytes);
-            }
-            catch (DecoderFallbackException)
-            {
-                text = Encoding.GetEncoding(936).GetString(bytes);
-            }
-            //去掉BOM
-            if (text.Length > 0 && text[0] == '\uFEFF')
-            {
-                text = text.Substring(1);
-            }
-
             List<string[]> table = new List<string[]>();
-            List<string> fields = new List<string>();
-            StringBuilder field = new StringBuilder();
-            bool inQuotes = false;
-            for (int i = 0; i <= text.Length; i++)
+            foreach (string line in File.ReadAllLines(fileName, Encoding.UTF8))
             {
-                char c = (i < text.Length) ? text[i] : '\n';
-                if (inQuotes && i < text.Length)
+                if (line.Trim() != "")
                 {
-                    if (c != '"')
-                    {
-                        field.Append(c);
-                    }
-                    else if (i + 1 < text.Length && text[i + 1] == '"')
-                    {
-                        field.Append('"');
-                        i++;
-                    }
-                    else
-                    {
-                        inQuotes = false;
-                    }
-                }
-                else if (c == '"' && field.Length == 0)
-                {
-                    inQuotes = true;
-                }
-                else if (c == ',')
-                {
-                    fields.Add(field.ToString());
-                    field.Clear();
-                }
-                else if (c == '\r' || c == '\n')
-                {
-                    if (c == '\r' && i + 1 < text.Length && text[i + 1] == '\n')
-                    {
-                        i++;
-                    }
-                    fields.Add(field.ToString());
-                    field.Clear();
-                    //空行跳过
-                    if (fields.Count > 1 || fields[0].Trim() != "")
-                    {
-                        table.Add(fields.ToArray());
-                    }
-                    fields.Clear();
-                }
-                else
-                {
-                    field.Append(c);
-                }
-            }
-            if (table.Count > 0)
-            {
-                for (int j = 0; j < table[0].Length; j++)
-                {
-                    table[0][j] = table[0][j].Trim();
+                    table.Add(line.Split(','));
                 }
             }
             return table;

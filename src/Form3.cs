@@ -27,14 +27,6 @@ namespace DRAREMEX
         /// </summary>
         public static void down_Tabel(DataGridView dgv, ushort[] send_arry)
         {
-            //没有勾选项时只提示，不下发
-            if (send_arry == null || send_arry.Length == 0)
-            {
-                Form1.my_MessageBoxgrade = "通知";
-                Form1.my_MessageBoxwarning = "没有需要下载的修改项";
-                return;
-            }
-
             //列出待下载参数
             F3.dataGridView1.Rows.Clear();
             for (int i = 0; i < send_arry.Length; i++)

@@ -23,6 +23,7 @@ namespace DRAREMEX.Tests
         static readonly object gate = new object();
         static readonly List<string> written = new List<string>();
         static Process socat, drive;
+        static Thread ui;
 
         static string FindRepo()
         {
@@ -46,7 +47,7 @@ namespace DRAREMEX.Tests
 
                 // The program finds my_file/ in its working folder; the build copies it here.
                 Environment.CurrentDirectory = Bin;
-                var ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+                ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
                 ui.SetApartmentState(ApartmentState.STA);
                 ui.IsBackground = true;
                 ui.Start();
@@ -75,6 +76,16 @@ namespace DRAREMEX.Tests
 
         static void Stop()
         {
+            // The program is disposed on its own thread, so that no window is left to the finalizer.
+            try
+            {
+                Form1.F1.Invoke(new Action(() =>
+                {
+                    foreach (Form f in new Form[] { Form2.F2, Form3.F3, Form4.F4, Form1.F1 }) f.Dispose();
+                }));
+                ui.Join(5000);
+            }
+            catch { }
             foreach (var p in new[] { drive, socat })
                 try { if (p != null && !p.HasExited) p.Kill(); } catch { }
         }
@@ -162,6 +173,7 @@ namespace DRAREMEX.Tests
 
         public static void Disconnect()
         {
+            Start();
             Click(Form1.F1.button通讯断开);
             Until(() => Tab1.modeName == "离线模式" && !Form1.F1.backgroundWorker1.IsBusy);
         }

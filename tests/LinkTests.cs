@@ -14,7 +14,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Port_scan_lists_the_drive_port_and_selects_the_first()
         {
-            App.Start();
             App.Disconnect();
             App.Click(F.buttonCom扫描);
             var items = App.Ui(() => F.combox串口名称.Items.Cast<object>().Select(o => o.ToString()).ToList());
@@ -40,7 +39,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Drive_scan_stops_at_the_drive_and_copies_its_settings()
         {
-            App.Start();
             App.Disconnect();
             App.Ui(() => F.text站号.Text = "");
             Scan("1", "3");
@@ -57,7 +55,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Drive_scan_checks_the_station_range_and_can_be_stopped()
         {
-            App.Start();
             App.Disconnect();
             Assert.Equal("站号设置不能为空值或0！", Scan("", "5"));
             Assert.Equal("站号设置不能为空值或0！", Scan("1", "0"));
@@ -84,7 +81,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Connect_goes_online_and_disconnect_goes_offline_again()
         {
-            App.Start();
             App.Disconnect();
             App.Connect();
             Assert.Equal("通讯在线中！", App.Ui(() => F.label_通讯状态.Text));
@@ -99,7 +95,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Connect_rejects_bad_stations_versions_and_silence_and_offers_broadcast()
         {
-            App.Start();
             App.Disconnect();
             Assert.Equal("通讯站号不能为空！", ConnectAt(""));
             Assert.Equal("通讯站号不能大于254", ConnectAt("255"));

@@ -11,7 +11,6 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Start_opens_offline_with_seven_groups_and_all_parameters()
         {
-            App.Start();
             App.Disconnect();
             Assert.Equal("通讯离线中！请连接通讯", App.Ui(() => Form1.F1.label_通讯状态.Text));
             Assert.Equal(Color.Red, App.Ui(() => Form1.F1.label_通讯状态.BackColor));

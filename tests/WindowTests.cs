@@ -104,7 +104,8 @@ namespace DRAREMEX.Tests
             App.Connect();
             App.Ui(() => F.BeginInvoke(new Action(F.Close)));
             Form box = null;
-            Assert.True(App.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != F && f.Text == "提示")) != null));
+            Assert.True(App.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != F && f != Form2.F2 && f.Text == "提示")) != null),
+                string.Join(",", App.Ui(() => Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text).ToArray())));
             Thread.Sleep(1000);
             App.Ui(() => box.Controls.OfType<Button>().Last().PerformClick());
             Assert.True(App.Until(() => !box.Visible));
