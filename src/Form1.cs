@@ -156,9 +156,7 @@ namespace DRAREMEX
             {
                 if (backersWorkers1)
                 {
-                    // 等被取消的轮询结束，并释放表格刷新锁，再重新启动
-                    while (backgroundWorker1.IsBusy) Application.DoEvents();
-                    DgvRefreshIsBusy = false;
+                    DgvRefreshIsBusy = false;//被取消的轮询可能没有释放表格刷新锁
                     backgroundWorker1.RunWorkerAsync();
                 }
                 e.Cancel = true;

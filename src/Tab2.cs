@@ -29,14 +29,8 @@ namespace DRAREMEX
             Form1 f = Form1.F1;
             f.checkBox_通道1使能.Checked = true;
             f.checkBox_通道2使能.Checked = true;
-            if (f.combox_通道1关联选择.Items.Count > 0)
-            {
-                f.combox_通道1关联选择.SelectedIndex = 0;
-            }
-            if (f.combox_通道2关联选择.Items.Count > 1)
-            {
-                f.combox_通道2关联选择.SelectedIndex = 1;
-            }
+            f.combox_通道1关联选择.SelectedIndex = 0;
+            f.combox_通道2关联选择.SelectedIndex = 1;
             f.radioButton_XY坐标显示选择自动适应.Checked = true;
 
             //停止状态：启动可按，停止不可按
@@ -96,12 +90,8 @@ namespace DRAREMEX
             {
                 return;
             }
-            string funName = 关联选择.SelectedItem.ToString().Trim().Split(' ', '\u3000', '\t')[0];
+            string funName = 关联选择.SelectedItem.ToString().Split(' ')[0];
             int 行 = Sqlcode.dgvAllParamName_Id.IndexOf(funName);
-            if (行 < 0 || 行 >= Form1.F1.dataGridView1.Rows.Count)
-            {
-                return;
-            }
             object 当前值 = Form1.F1.dataGridView1.Rows[行].Cells["当前值"].Value;
             double 值;
             if (当前值 == null || !double.TryParse(当前值.ToString(), out 值))

@@ -38,6 +38,8 @@ namespace DRAREMEX.Tests
                 .Select(i => G.Rows[i].Cells["功能编号"].Value.ToString()).ToList());
             Assert.Equal(34, shown.Count);
             Assert.All(shown, f => Assert.StartsWith("P09", f));
+            // A cell clicked in the group moves the current row; the next group still opens.
+            App.Ui(() => G.CurrentCell = App.Row("P09_13").Cells["设置值"]);
             SelectGroup(0);
             Assert.True(App.Ui(() => G.Rows[1].Visible && !App.Row("P09_00").Visible));
         }
