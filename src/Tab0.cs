@@ -81,10 +81,6 @@ namespace DRAREMEX
         /// </summary>
         public static void Control_Enabled(string state)
         {
-            if (state != "开始扫描" && state != "停止扫描" && state != "通讯连接" && state != "通讯断开")
-            {
-                return;
-            }
             bool 空闲 = state == "停止扫描" || state == "通讯断开";//未扫描且未连接
 
             Form1.F1.button开始扫描.Enabled = 空闲;
