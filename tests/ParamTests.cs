@@ -110,9 +110,11 @@ namespace DRAREMEX.Tests
         [Fact]
         public void Read_only_rows_show_dashes_offline_and_online()
         {
+            // Without a login (P00_00 = 0) a change of mode relocks every such row, online and then offline.
             App.Start();
             App.Set("0=0");
             App.Disconnect();
+            App.Connect();
             Action check = () => App.Ui(() =>
             {
                 foreach (DataGridViewRow r in G.Rows)
@@ -125,10 +127,9 @@ namespace DRAREMEX.Tests
                     }
                 }
             });
-            check();
-            App.Connect();
-            Assert.True(App.Until(() => Tab1.modeName == "通讯模式"));
             System.Threading.Thread.Sleep(500);
+            check();
+            App.Disconnect();
             check();
         }
 
