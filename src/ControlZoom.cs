@@ -139,10 +139,6 @@ namespace DRAREMEX
         /// </summary>
         public static void form1_Resize(float newx, float newy)
         {
-            if (dgv1_RowHeight == 0)
-            {
-                return;
-            }
             float k = Math.Min(newx, newy);
 
             DataGridView dgv = Form1.F1.dataGridView1;

@@ -225,7 +225,7 @@ namespace DRAREMEX
         /// <summary>
         /// Modbus CRC-16: poly 0xA001, init 0xFFFF.
         /// </summary>
-        public static ushort crc16(byte[] data, int length)
+        private static ushort crc16(byte[] data, int length)
         {
             ushort crc = 0xFFFF;
             for (int i = 0; i < length; i++)

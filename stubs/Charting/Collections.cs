@@ -1,11 +1,11 @@
 // Stands in for the framework's chart control, which Mono does not implement.
-// 替代框架的图表控件（Mono 未实现该控件）：绘图区集合与系列集合，可按序号或名称索引。
+// 替代框架的图表控件（Mono 未实现该控件）：绘图区集合与系列集合，按序号索引。
 using System.Collections.ObjectModel;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     /// <summary>
-    /// The chart areas of a chart, indexable by position or by Name.
+    /// The chart areas of a chart, indexable by position.
     /// </summary>
     public class ChartAreaCollection : Collection<ChartArea>
     {
@@ -14,18 +14,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal ChartAreaCollection(Chart chart)
         {
             图表 = chart;
-        }
-
-        public ChartArea this[string name]
-        {
-            get
-            {
-                foreach (ChartArea 区域 in this)
-                {
-                    if (区域.Name == name) return 区域;
-                }
-                throw new ArgumentException("Chart area '" + name + "' does not exist.", nameof(name));
-            }
         }
 
         protected override void InsertItem(int index, ChartArea item)
@@ -37,7 +25,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// The series of a chart, indexable by position or by Name.
+    /// The series of a chart, indexable by position.
     /// </summary>
     public class SeriesCollection : Collection<Series>
     {
@@ -46,18 +34,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal SeriesCollection(Chart chart)
         {
             图表 = chart;
-        }
-
-        public Series this[string name]
-        {
-            get
-            {
-                foreach (Series 系列 in this)
-                {
-                    if (系列.Name == name) return 系列;
-                }
-                throw new ArgumentException("Series '" + name + "' does not exist.", nameof(name));
-            }
         }
 
         protected override void InsertItem(int index, Series item)

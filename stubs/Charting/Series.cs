@@ -44,11 +44,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class DataPoint
     {
-        public DataPoint()
-        {
-            YValues = new double[1];
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
@@ -84,18 +79,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void InsertItem(int index, DataPoint item)
         {
             base.InsertItem(index, item);
-            系列.重绘();
-        }
-
-        protected override void SetItem(int index, DataPoint item)
-        {
-            base.SetItem(index, item);
-            系列.重绘();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
             系列.重绘();
         }
 
