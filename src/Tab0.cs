@@ -27,20 +27,19 @@ namespace DRAREMEX
             Form1.F1.combox串口名称.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
             select_Index(Form1.F1.combox串口名称, 0);
 
-            //通讯参数默认值：9600，无校验，1位停止位，站号1
-            int baud = Form1.F1.combox波特率.Items.IndexOf("9600");
-            select_Index(Form1.F1.combox波特率, baud >= 0 ? baud : 0);
+            //通讯参数默认值：9600，无校验，1位停止位
+            select_Index(Form1.F1.combox波特率, Form1.F1.combox波特率.Items.IndexOf("9600"));
             select_Index(Form1.F1.combox校验, 0);
             select_Index(Form1.F1.combox停止位, 0);
-            Form1.F1.text站号.Text = "1";
 
-            //扫描范围默认值
-            Form1.F1.text站号min.Text = "1";
-            Form1.F1.text站号max.Text = "10";
+            //扫描波特率范围默认值
             select_Index(Form1.F1.combox波特率min, 0);
             select_Index(Form1.F1.combox波特率max, Form1.F1.combox波特率max.Items.Count - 1);
 
             Control_Enabled("通讯断开");
+
+            //Mono 按文本计算菜单栏密码框宽度（空时为 0），最小尺寸取设计器尺寸
+            Form1.F1.menu密码输入.TextBox.MinimumSize = Form1.F1.menu密码输入.Size;
         }
 
         //列表为空时不选
@@ -81,24 +80,24 @@ namespace DRAREMEX
         /// </summary>
         public static void Control_Enabled(string state)
         {
-            bool 空闲 = state == "停止扫描" || state == "通讯断开";//未扫描且未连接
+            bool isIdle = state == "停止扫描" || state == "通讯断开";//未扫描且未连接
 
-            Form1.F1.button开始扫描.Enabled = 空闲;
+            Form1.F1.button开始扫描.Enabled = isIdle;
             Form1.F1.button停止扫描.Enabled = state == "开始扫描";
-            Form1.F1.button通讯连接.Enabled = 空闲;
+            Form1.F1.button通讯连接.Enabled = isIdle;
             Form1.F1.button通讯断开.Enabled = state == "通讯连接";
-            Form1.F1.buttonCom扫描.Enabled = 空闲;
+            Form1.F1.buttonCom扫描.Enabled = isIdle;
 
             //通讯参数与扫描范围
-            Form1.F1.combox串口名称.Enabled = 空闲;
-            Form1.F1.text站号.Enabled = 空闲;
-            Form1.F1.combox波特率.Enabled = 空闲;
-            Form1.F1.combox校验.Enabled = 空闲;
-            Form1.F1.combox停止位.Enabled = 空闲;
-            Form1.F1.text站号min.Enabled = 空闲;
-            Form1.F1.text站号max.Enabled = 空闲;
-            Form1.F1.combox波特率min.Enabled = 空闲;
-            Form1.F1.combox波特率max.Enabled = 空闲;
+            Form1.F1.combox串口名称.Enabled = isIdle;
+            Form1.F1.text站号.Enabled = isIdle;
+            Form1.F1.combox波特率.Enabled = isIdle;
+            Form1.F1.combox校验.Enabled = isIdle;
+            Form1.F1.combox停止位.Enabled = isIdle;
+            Form1.F1.text站号min.Enabled = isIdle;
+            Form1.F1.text站号max.Enabled = isIdle;
+            Form1.F1.combox波特率min.Enabled = isIdle;
+            Form1.F1.combox波特率max.Enabled = isIdle;
         }
         #endregion
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace DRAREMEX
 {
@@ -16,34 +15,17 @@ namespace DRAREMEX
         /// after each poll.
         /// </summary>
         public static bool chart_Run = false;//示波器运行标志
-        private static int 采样计数 = 0;//已采样次数，下一个点的 X 值
+        private static int sample_Count = 0;//已采样次数，下一个点的 X 值
         #endregion
 
         #region 初始化
         /// <summary>
-        /// Starting state of the page: both channels enabled on the first two parameters,
-        /// automatic axes, stopped, empty chart.
+        /// 初始化示波器界面：停止状态，空图表
         /// </summary>
         public static void tb2_Init()
         {
-            Form1 f = Form1.F1;
-            f.checkBox_通道1使能.Checked = true;
-            f.checkBox_通道2使能.Checked = true;
-            f.combox_通道1关联选择.SelectedIndex = 0;
-            f.combox_通道2关联选择.SelectedIndex = 1;
-            f.radioButton_XY坐标显示选择自动适应.Checked = true;
-
-            //停止状态：启动可按，停止不可按
-            chart_Run = false;
-            f.button示波器启动.Enabled = true;
-            f.button示波器停止.Enabled = false;
-
-            // The designer checks 折线 but creates the series as Spline; the line type is made to
-            // match the checked button.
-            SeriesChartType 线型 = f.radioButton_绘图线条选择L折线.Checked ? SeriesChartType.Line : SeriesChartType.Spline;
-            f.chart1.Series[0].ChartType = 线型;
-            f.chart1.Series[1].ChartType = 线型;
-
+            //停止状态：停止不可按
+            Form1.F1.button示波器停止.Enabled = false;
             chart_Refresh();
         }
         #endregion
@@ -55,17 +37,16 @@ namespace DRAREMEX
         /// </summary>
         public static void chart_start()
         {
-            Form1 f = Form1.F1;
-            if (f.checkBox_通道1使能.Checked)
+            if (Form1.F1.checkBox_通道1使能.Checked)
             {
-                添加采样点(0, f.combox_通道1关联选择);
+                add_Point(0, Form1.F1.combox_通道1关联选择);
             }
-            if (f.checkBox_通道2使能.Checked)
+            if (Form1.F1.checkBox_通道2使能.Checked)
             {
-                添加采样点(1, f.combox_通道2关联选择);
+                add_Point(1, Form1.F1.combox_通道2关联选择);
             }
-            采样计数++;
-            坐标轴设置();
+            sample_Count++;
+            axis_Set();
         }
 
         /// <summary>
@@ -75,83 +56,50 @@ namespace DRAREMEX
         {
             Form1.F1.chart1.Series[0].Points.Clear();
             Form1.F1.chart1.Series[1].Points.Clear();
-            采样计数 = 0;
-            坐标轴设置();
+            sample_Count = 0;
+            axis_Set();
         }
 
         /// <summary>
         /// Appends the 当前值 of the parameter chosen in the combo box (item text such as
-        /// "P09_13 当前速度": the part before the space) to series 序号. Rows whose value is not a
-        /// number (offline, "-") add no point.
+        /// "P09_13 当前速度": the part before the space) to series seriesIndex. Nothing chosen, or
+        /// a value that is not a number (offline, "-"), adds no point.
         /// </summary>
-        private static void 添加采样点(int 序号, ComboBox 关联选择)
+        private static void add_Point(int seriesIndex, ComboBox channel)
         {
-            if (关联选择.SelectedItem == null)
+            if (channel.SelectedItem == null)
             {
                 return;
             }
-            string funName = 关联选择.SelectedItem.ToString().Split(' ')[0];
-            int 行 = Sqlcode.dgvAllParamName_Id.IndexOf(funName);
-            object 当前值 = Form1.F1.dataGridView1.Rows[行].Cells["当前值"].Value;
-            double 值;
-            if (当前值 == null || !double.TryParse(当前值.ToString(), out 值))
+            string funName = channel.SelectedItem.ToString().Split(' ')[0];
+            object currentValue = Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf(funName)].Cells["当前值"].Value;
+            double value;
+            if (currentValue != null && double.TryParse(currentValue.ToString(), out value))
             {
-                return;
+                Form1.F1.chart1.Series[seriesIndex].Points.AddXY(sample_Count, value);
             }
-            Form1.F1.chart1.Series[序号].Points.AddXY(采样计数, 值);
         }
         #endregion
 
         #region 坐标轴
         /// <summary>
-        /// Automatic mode: all limits NaN. Manual mode: the typed limits (empty, non-numeric or
-        /// min >= max leaves that axis automatic); once the samples pass Xmax the X window keeps
-        /// its width and ends at the newest sample.
+        /// Automatic mode: all limits NaN. Manual mode: the typed limits, an empty or non-numeric
+        /// one staying automatic (NaN).
         /// </summary>
-        private static void 坐标轴设置()
+        private static void axis_Set()
         {
-            Form1 f = Form1.F1;
-            ChartArea 区域 = f.chart1.ChartAreas[0];
-            double x小 = double.NaN, x大 = double.NaN, y小 = double.NaN, y大 = double.NaN;
-            if (f.radioButton_XY坐标显示选择手动设置.Checked)
-            {
-                x小 = 读数(f.text_XY坐标手动设置Xmin);
-                x大 = 读数(f.text_XY坐标手动设置Xmax);
-                y小 = 读数(f.text_XY坐标手动设置Ymin);
-                y大 = 读数(f.text_XY坐标手动设置Ymax);
-                //上下限颠倒视为未设置
-                if (x小 >= x大)
-                {
-                    x小 = double.NaN;
-                    x大 = double.NaN;
-                }
-                if (y小 >= y大)
-                {
-                    y小 = double.NaN;
-                    y大 = double.NaN;
-                }
-                //采样超过 Xmax 后窗口随最新采样移动
-                int 最新 = 采样计数 - 1;
-                if (最新 > x大)
-                {
-                    if (!double.IsNaN(x小))
-                    {
-                        x小 = 最新 - (x大 - x小);
-                    }
-                    x大 = 最新;
-                }
-            }
-            区域.AxisX.Minimum = x小;
-            区域.AxisX.Maximum = x大;
-            区域.AxisY.Minimum = y小;
-            区域.AxisY.Maximum = y大;
+            bool manual = Form1.F1.radioButton_XY坐标显示选择手动设置.Checked;
+            Form1.F1.chart1.ChartAreas[0].AxisX.Minimum = manual ? read_Limit(Form1.F1.text_XY坐标手动设置Xmin) : double.NaN;
+            Form1.F1.chart1.ChartAreas[0].AxisX.Maximum = manual ? read_Limit(Form1.F1.text_XY坐标手动设置Xmax) : double.NaN;
+            Form1.F1.chart1.ChartAreas[0].AxisY.Minimum = manual ? read_Limit(Form1.F1.text_XY坐标手动设置Ymin) : double.NaN;
+            Form1.F1.chart1.ChartAreas[0].AxisY.Maximum = manual ? read_Limit(Form1.F1.text_XY坐标手动设置Ymax) : double.NaN;
         }
 
         // 文本框数值，空或非数字为 NaN（自动）
-        private static double 读数(TextBox 文本框)
+        private static double read_Limit(TextBox limitText)
         {
-            double 值;
-            return double.TryParse(文本框.Text.Trim(), out 值) ? 值 : double.NaN;
+            double value;
+            return double.TryParse(limitText.Text.Trim(), out value) ? value : double.NaN;
         }
         #endregion
     }

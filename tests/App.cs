@@ -52,7 +52,8 @@ namespace DRAREMEX.Tests
                 ui.IsBackground = true;
                 ui.Start();
                 var sw = Stopwatch.StartNew();
-                while (Form1.F1 == null || !Form1.F1.IsHandleCreated || Tab1.modeName == null)
+                // Loaded and shown: a click on a control of a hidden window is lost.
+                while (Form1.F1 == null || !Form1.F1.IsHandleCreated || Tab1.modeName == null || !Form1.F1.Visible)
                 {
                     if (sw.ElapsedMilliseconds > 60000) throw new TimeoutException("Form1 did not load");
                     Thread.Sleep(50);
@@ -130,12 +131,18 @@ namespace DRAREMEX.Tests
         /// <summary>Clicks a button as a user would: its tab page is brought to the front first.</summary>
         public static void Click(Button b)
         {
-            Ui(() =>
-            {
-                for (Control c = b.Parent; c != null; c = c.Parent)
-                    if (c is TabPage) F<TabControl>("tabControl1").SelectedTab = (TabPage)c;
-                b.PerformClick();
-            });
+            Ui(() => { ShowPage(b); b.PerformClick(); });
+        }
+
+        public static void Click(RadioButton b)
+        {
+            Ui(() => { ShowPage(b); b.PerformClick(); });
+        }
+
+        static void ShowPage(Control b)
+        {
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is TabPage) F<TabControl>("tabControl1").SelectedTab = (TabPage)c;
         }
 
         /// <summary>A private control or component of Form1, by its designer name.</summary>

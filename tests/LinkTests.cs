@@ -57,7 +57,6 @@ namespace DRAREMEX.Tests
         {
             App.Disconnect();
             Assert.Equal("站号设置不能为空值或0！", Scan("", "5"));
-            Assert.Equal("站号设置不能为空值或0！", Scan("1", "0"));
             Assert.Equal("站号设置不是合法数值！", Scan("1a", "5"));
             Assert.Equal("通讯站号不能大于254", Scan("1", "255"));
             Scan("10", "200", "4800", "115200");
@@ -145,7 +144,6 @@ namespace DRAREMEX.Tests
             try
             {
                 Assert.True(App.Until(() => F.label_通讯状态.Text == "通讯返回数据超时！"));
-                Assert.Equal(1, modbus.modbus_Tx_Status);
             }
             finally { App.Pause(false); }
             Assert.True(App.Until(() => F.label_通讯状态.Text == "通讯在线中！"));

@@ -17,6 +17,7 @@ namespace DRAREMEX.Tests
         {
             App.Set("913=123");
             App.Connect();
+            App.Ui(() => { F.checkBox_通道1使能.Checked = true; F.combox_通道1关联选择.SelectedIndex = 0; });
             App.Click(F.button示波器刷新);
             App.Click(F.button示波器启动);
             Assert.True(App.Until(() => F.chart1.Series[0].Points.Count > 2 && F.chart1.Series[0].Points.Last().YValues[0] == 123));
@@ -47,10 +48,10 @@ namespace DRAREMEX.Tests
             App.Click(F.button示波器刷新);
             Assert.True(double.IsNaN(App.Ui(() => F.chart1.ChartAreas[0].AxisY.Maximum)));
 
-            App.Ui(() => F.radioButton_绘图线条选择L折线.Checked = true);
-            Assert.Equal(SeriesChartType.Line, App.Ui(() => F.chart1.Series[0].ChartType));
-            App.Ui(() => F.radioButton_绘图线条选择S曲线.Checked = true);
+            App.Click(F.radioButton_绘图线条选择S曲线);
             Assert.Equal(SeriesChartType.Spline, App.Ui(() => F.chart1.Series[1].ChartType));
+            App.Click(F.radioButton_绘图线条选择L折线);
+            Assert.Equal(SeriesChartType.Line, App.Ui(() => F.chart1.Series[0].ChartType));
         }
 
         [Fact]
@@ -109,7 +110,8 @@ namespace DRAREMEX.Tests
             Thread.Sleep(1000);
             App.Ui(() => box.Controls.OfType<Button>().Last().PerformClick());
             Assert.True(App.Until(() => !box.Visible));
-            Assert.True(App.Ui(() => F.Visible && F.backgroundWorker1.IsBusy));
+            // The box hides before Show returns to FormClosing, which then restarts the polling.
+            Assert.True(App.Until(() => F.Visible && F.backgroundWorker1.IsBusy));
             App.Set("913=77");
             Assert.True(App.Until(() => App.Cell("P09_13", "当前值") == "77"));
             App.Set("913=0");

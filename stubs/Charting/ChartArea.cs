@@ -108,7 +108,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// Grid lines of an axis. An Interval of 0 or NaN means automatic.
+    /// Grid line settings. Stored only; the stand-in draws no grid.
     /// </summary>
     public class Grid
     {
@@ -118,7 +118,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// Tick marks (and labels) of an axis. An Interval of 0 or NaN follows the grid.
+    /// Tick mark settings. Stored only; the stand-in labels a fixed number of axis values.
     /// </summary>
     public class TickMark
     {

@@ -12,7 +12,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// Line style of grid lines and of the chart border.
+    /// Line style of grid lines and of the chart border. Stored only.
     /// </summary>
     public enum ChartDashStyle
     {
@@ -22,8 +22,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// How the automatic interval of an axis is chosen. Kept for the designer; the stand-in
-    /// always picks a round interval from the plot size.
+    /// How the automatic interval of an axis is chosen. Stored only.
     /// </summary>
     public enum IntervalAutoMode
     {

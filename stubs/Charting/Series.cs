@@ -44,14 +44,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class DataPoint
     {
-        public DataPoint(double xValue, double yValue)
+        internal DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
             YValues = new double[] { yValue };
         }
 
-        public double XValue { get; set; }
-        public double[] YValues { get; set; }
+        public double XValue { get; }
+        public double[] YValues { get; }
     }
 
     /// <summary>
@@ -67,12 +67,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         /// <summary>
-        /// Appends a point and returns its index.
+        /// Appends a point.
         /// </summary>
-        public int AddXY(double xValue, double yValue)
+        public void AddXY(double xValue, double yValue)
         {
             Add(new DataPoint(xValue, yValue));
-            return Count - 1;
         }
 
         #region 变化时重画
