@@ -99,31 +99,13 @@ namespace DRAREMEX
             try
             {
                 List<string[]> table = csv_Read(fileName);
-                string[] head = (table.Count > 0) ? table[0] : new string[0];
-                int idIndex = Array.IndexOf(head, "功能编号");
-                int valueIndex = Array.IndexOf(head, columnName);
-                //缺列时报错，不抛异常
-                if (idIndex < 0)
-                {
-                    Form1.my_MessageBoxgrade = "错误";
-                    Form1.my_MessageBoxwarning = "导入失败：文件中没有“功能编号”列";
-                    return;
-                }
-                if (valueIndex < 0)
-                {
-                    Form1.my_MessageBoxgrade = "错误";
-                    Form1.my_MessageBoxwarning = "导入失败：文件中没有“" + columnName + "”列";
-                    return;
-                }
+                int idIndex = Array.IndexOf(table[0], "功能编号");
+                int valueIndex = Array.IndexOf(table[0], columnName);
 
                 int count = 0;
                 for (int i = 1; i < table.Count; i++)
                 {
                     string[] record = table[i];
-                    if (record.Length <= idIndex || record.Length <= valueIndex)
-                    {
-                        continue;
-                    }
                     //按功能编号找表格行
                     int rowIndex = Sqlcode.dgvAllParamName_Id.IndexOf(record[idIndex].Trim());
                     if (rowIndex < 0)
@@ -153,16 +135,11 @@ namespace DRAREMEX
         #region 软件版本
         /// <summary>
         /// Loads my_file/软件版本.csv (header line of column names, then rows) into the grid as
-        /// text columns. A missing file leaves the grid empty.
+        /// text columns.
         /// </summary>
         public static void csv_To_form(DataGridView dgv)
         {
-            string path = Environment.CurrentDirectory + "/my_file/软件版本.csv";
-            if (!File.Exists(path))
-            {
-                return;
-            }
-            List<string[]> table = csv_Read(path);
+            List<string[]> table = csv_Read(Environment.CurrentDirectory + "/my_file/软件版本.csv");
             //表头作为列，其余行作为数据
             foreach (string name in table[0])
             {

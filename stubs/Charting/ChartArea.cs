@@ -68,7 +68,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             get { return 最小值; }
             set
             {
-                if (!最小值.Equals(value)) { 最小值 = value; 重绘(); }
+                最小值 = value;
+                重绘();
             }
         }
 
@@ -77,7 +78,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             get { return 最大值; }
             set
             {
-                if (!最大值.Equals(value)) { 最大值 = value; 重绘(); }
+                最大值 = value;
+                重绘();
             }
         }
 
@@ -94,7 +96,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (区域.图表 != null)
             {
-                区域.图表.请求重绘();
+                区域.图表.Invalidate();
             }
         }
     }

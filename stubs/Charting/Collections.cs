@@ -5,42 +5,22 @@ using System.Collections.ObjectModel;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     /// <summary>
-    /// The chart areas of a chart, indexable by position.
+    /// The chart areas or the series of a chart, indexable by position. Each item added is told
+    /// its chart, so that its changes repaint it.
     /// </summary>
-    public class ChartAreaCollection : Collection<ChartArea>
+    public class ChartCollection<T> : Collection<T>
     {
-        private readonly Chart 图表;
+        private readonly Action<T> 加入图表;
 
-        internal ChartAreaCollection(Chart chart)
+        internal ChartCollection(Action<T> joinChart)
         {
-            图表 = chart;
+            加入图表 = joinChart;
         }
 
-        protected override void InsertItem(int index, ChartArea item)
+        protected override void InsertItem(int index, T item)
         {
             base.InsertItem(index, item);
-            item.图表 = 图表;
-            图表.请求重绘();
-        }
-    }
-
-    /// <summary>
-    /// The series of a chart, indexable by position.
-    /// </summary>
-    public class SeriesCollection : Collection<Series>
-    {
-        private readonly Chart 图表;
-
-        internal SeriesCollection(Chart chart)
-        {
-            图表 = chart;
-        }
-
-        protected override void InsertItem(int index, Series item)
-        {
-            base.InsertItem(index, item);
-            item.图表 = 图表;
-            图表.请求重绘();
+            加入图表(item);
         }
     }
 }

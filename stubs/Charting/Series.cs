@@ -26,7 +26,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             get { return 线型; }
             set
             {
-                if (线型 != value) { 线型 = value; 重绘(); }
+                线型 = value;
+                重绘();
             }
         }
 
@@ -34,7 +35,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (图表 != null)
             {
-                图表.请求重绘();
+                图表.Invalidate();
             }
         }
     }

@@ -1,14 +1,14 @@
 #!/usr/bin/env python3
 """Stands in for: the servo drive, a Modbus RTU slave on the RS-485 line.
 
-Usage: drive.py DEVICE STATION [--version N] [ADDR=VALUE ...]
+Usage: drive.py DEVICE STATION [ADDR=VALUE ...]
 
   DEVICE   the drive's end of a socat pty pair
   STATION  the station number it answers to (1..247)
-  --version N   value of register 2 (P00_02, the firmware version), default 150
   ADDR=VALUE    initial register values (decimal, VALUE may be negative: 16-bit two's complement)
 
-Registers 0..1199 (Pxx_yy = xx*100+yy), all 0 unless set. Functions 03 (read), 06 and 16
+Registers 0..1199 (Pxx_yy = xx*100+yy), all 0 unless set, but register 2 (P00_02, the software
+version) is 150 unless set. Functions 03 (read), 06 and 16
 (write); an address outside the registers gives exception 2, a bad count exception 3. Frames
 for other stations, with a bad CRC or another function get no reply; broadcast (station 0)
 writes are applied without a reply. Lines and signals:
@@ -109,24 +109,13 @@ class Drive:
 
 
 def main(argv):
-    args = argv[1:]
-    version = 150
-    regs = [0] * REG_COUNT
-    rest = []
-    i = 0
-    while i < len(args):
-        if args[i] == "--version" and i + 1 < len(args):
-            version = int(args[i + 1])
-            i += 2
-        else:
-            rest.append(args[i])
-            i += 1
-    if len(rest) < 2:
+    if len(argv) < 3:
         sys.stderr.write(__doc__)
         return 2
-    device, station = rest[0], int(rest[1])
-    regs[2] = version & 0xFFFF
-    for text in rest[2:]:
+    device, station = argv[1], int(argv[2])
+    regs = [0] * REG_COUNT
+    regs[2] = 150
+    for text in argv[3:]:
         a, v = parse_assign(text)
         regs[a] = v
     drive = Drive(station, regs)
