@@ -230,7 +230,7 @@ namespace DRAREMEX
                 F1.label提示框.Text = "站号设置不能为空值或0！";
                 return;
             }
-            else if (Tab0.IsUnsign(text站号min.Text) == false)
+            else if (Tab0.IsUnsign(text站号min.Text) == false || Tab0.IsUnsign(text站号max.Text) == false)
             {
                 F1.label提示框.ForeColor =  Color.Red;
                 F1.label提示框.Text = "站号设置不是合法数值！";
@@ -551,28 +551,29 @@ namespace DRAREMEX
         public void menu_永久保存参数_Click(object sender, EventArgs e)
         {
             dataGridView1.EndEdit();
-            // Flag 2 means a single-register write on the worker's next pass. Writing 1 to P09_12
-            // is the permanent-save command.
-            modbus_Down_Flag = 2;
+            // Flag 2 means a single-register write on the worker's next pass; it is set after the
+            // address and value, here and in every such handler. Writing 1 to P09_12 is the
+            // permanent-save command.
             modbus_Down_Addr = Sqlcode.funNameToAddr("P09_12");
             modbus_Down_Value[0] = 1;
+            modbus_Down_Flag = 2;
         }
 
         private void menu_生效内部使能_Click(object sender, EventArgs e)
         {
             dataGridView1.EndEdit();
-            modbus_Down_Flag = 2;
             // P03_06 is written with 1 to turn the internal enable on, and with 0 to release it.
             modbus_Down_Addr = Sqlcode.funNameToAddr("P03_06");
             modbus_Down_Value[0] = 1;
+            modbus_Down_Flag = 2;
         }
 
         public void menu_解除内部使能_Click(object sender, EventArgs e)
         {
             dataGridView1.EndEdit();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = Sqlcode.funNameToAddr("P03_06");
             modbus_Down_Value[0] = 0;
+            modbus_Down_Flag = 2;
         }
 
         private void menu权限登录_Click(object sender, EventArgs e)
@@ -610,8 +611,8 @@ namespace DRAREMEX
             // The accepted code is written to P00_00. The level is later read back from that row's
             // current value in the polled data.
             modbus_Down_Value[0] = Convert.ToUInt16(menu密码输入.Text);
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = Sqlcode.funNameToAddr("P00_00");
+            modbus_Down_Flag = 2;
         }
 
         #endregion
@@ -704,6 +705,8 @@ namespace DRAREMEX
             }
             else
             {
+                // The editing control is reused, so the handler is removed before it is added again.
+                e.Control.KeyPress -= new KeyPressEventHandler(this.KeyPress);
                 e.Control.KeyPress += new KeyPressEventHandler(this.KeyPress);
             }
 
@@ -881,13 +884,16 @@ namespace DRAREMEX
                             {//通讯异常直接跳出
                                 modbus_Down_Flag = 0;
                                 backgroundWorker1.ReportProgress(0, 4);
-                                // This break leaves the for loop only. State 5 is still reported
-                                // after state 4.
+                                // This break leaves the for loop only; the cleared flag keeps
+                                // state 5 from being reported after state 4.
                                 break;
                             }
                             Thread.Sleep(50);//时隙
                         }
-                        backgroundWorker1.ReportProgress(0, 5);
+                        if (modbus_Down_Flag != 0)
+                        {
+                            backgroundWorker1.ReportProgress(0, 5);
+                        }
                         break;
                     case 2://下发一个功能号 或者是 批量下发10个以下
                         modbus.Modbus_Write_reg(station, modbus_Down_Addr, modbus_Down_Value);
@@ -1011,10 +1017,10 @@ namespace DRAREMEX
             // Mask 0b1110 clears bit 0 (DI1) of P02_12; for example, a current value of 0b0101
             // becomes 0b0100.
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) & 0b1110).ToString();
-            modbus_Down_Flag = 2;
             // 212 is written directly and must stay the register address of P02_12.
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1022,9 +1028,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) | 0b0001).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1035,9 +1041,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) & 0b1101).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1045,9 +1051,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) | 0b0010).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1055,9 +1061,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) & 0b1011).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1065,9 +1071,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) | 0b0100).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1075,9 +1081,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) & 0b0111).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1085,11 +1091,11 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["当前值"].Value) | 0b1000).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 212;
             // Bit parameters must be sent as current value with one bit changed, not as an
             // incremented number.
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value);//参数-这里输入你自己设计的位型参数的设置值-位型数据不能用+1数据方式下发，而要取前值
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_12")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1100,9 +1106,9 @@ namespace DRAREMEX
             // DI5..DI7 are bits 0..2 of P02_13. The 3-bit masks also clear bit 3 and above; for
             // example, 0b1111 & 0b0110 gives 0b0110.
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) & 0b0110).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1110,9 +1116,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) | 0b0001).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1120,9 +1126,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) & 0b0101).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1130,9 +1136,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) | 0b0010).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1140,9 +1146,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) & 0b0011).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1150,9 +1156,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["当前值"].Value) | 0b0100).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 213;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_13")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1166,9 +1172,9 @@ namespace DRAREMEX
             // 5 and above are cleared when a bit is restored; for example, 0x3F & 0b11110 gives
             // 0x1E.
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) & 0b11110).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1176,18 +1182,18 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) | 1).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
         private void DO2恢复按钮_Click(object sender, EventArgs e)
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) & 0b11101).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1195,9 +1201,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) | 2).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1205,9 +1211,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) & 0b11011).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1215,9 +1221,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) | 4).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1225,9 +1231,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) & 0b10111).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1235,9 +1241,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) | 0x08).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
 
@@ -1246,9 +1252,9 @@ namespace DRAREMEX
             dataGridView1.EndEdit();
             // 0x0f clears bit 4 (DO5) and every bit above it.
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) & 0x0f).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数
         }
 
@@ -1256,9 +1262,9 @@ namespace DRAREMEX
         {
             dataGridView1.EndEdit();
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = (Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["当前值"].Value) | 16).ToString();
-            modbus_Down_Flag = 2;
             modbus_Down_Addr = 214;
             modbus_Down_Value[0] = Convert.ToUInt16(F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value);
+            modbus_Down_Flag = 2;
             F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("P02_14")].Cells["设置值"].Value = "";//参数-
         }
         #endregion----------------------------

@@ -61,7 +61,18 @@ namespace DRAREMEX
             cmd.CommandType = CommandType.Text;
             // An empty or missing file still opens in SQLite, so the table count is what tells a
             // usable database apart from a blank one.
-            int resultCount = Convert.ToInt32(cmd.ExecuteScalar());
+            // A file that is not a database throws here; the connection is closed and the file
+            // counts as unusable.
+            int resultCount;
+            try
+            {
+                resultCount = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+            catch
+            {
+                con.Close();
+                return false;
+            }
             con.Close();
 
             //检查是否预设定义的表数量 3 或者 正常数据库
@@ -86,8 +97,14 @@ namespace DRAREMEX
             cmd.CommandType = CommandType.Text;
             da.SelectCommand = cmd;
             combxTabel.Clear();    //填充之前清除DataTable的数据   
-            da.Fill(combxTabel);   //填充DataTable，初始化
-            con.Close();
+            try
+            {
+                da.Fill(combxTabel);   //填充DataTable，初始化
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public static void sql_QueryAlarmTabel()
@@ -99,8 +116,14 @@ namespace DRAREMEX
             cmd.CommandType = CommandType.Text;
             da.SelectCommand = cmd;
             alarmTabel.Clear();    //填充之前清除DataTable的数据   
-            da.Fill(alarmTabel);   //填充DataTable，初始化
-            con.Close();
+            try
+            {
+                da.Fill(alarmTabel);   //填充DataTable，初始化
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public static void sql_QuerySmlTabel()
@@ -112,8 +135,14 @@ namespace DRAREMEX
             cmd.CommandType = CommandType.Text;
             da.SelectCommand = cmd;
             dgvparamTabel.Clear();    //填充之前清除DataTable的数据   
-            da.Fill(dgvparamTabel);   //填充DataTable，初始化
-            con.Close();
+            try
+            {
+                da.Fill(dgvparamTabel);   //填充DataTable，初始化
+            }
+            finally
+            {
+                con.Close();
+            }
 
             // The grid must be bound before showParamSetGroup, which reads its rows rather than
             // the DataTable.

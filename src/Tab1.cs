@@ -584,10 +584,11 @@ namespace DRAREMEX
                                 Int64 max_value = Convert.ToInt64(dataGridView1.Rows[j].Cells["最大值"].Value.ToString());
 
                                 // The limits are inclusive. A value outside them clears the entry
-                                // and skips the styling at the end of the loop for this row.
+                                // and its tick, and skips the styling at the end of the loop for this row.
                                 if (set_Int64 > max_value || set_Int64 < min_value)
                                 {
                                     dataGridView1.Rows[j].Cells["设置值"].Value = "";
+                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
                                     Form1.my_MessageBoxgrade = "错误";
                                     Form1.my_MessageBoxwarning = dataGridView1.Rows[j].Cells["功能编号"].Value.ToString() + "设置值不在范围内，已重置。请重新输入";
 
@@ -625,6 +626,7 @@ namespace DRAREMEX
                     catch
                     {
                         dataGridView1.Rows[j].Cells["设置值"].Value = "";
+                        Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
                         Form1.my_MessageBoxgrade = "错误";
                         Form1.my_MessageBoxwarning = dataGridView1.Rows[j].Cells["功能编号"].Value.ToString() + "设置值为非法数值，已重置。请重新输入";
                     }

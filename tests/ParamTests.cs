@@ -59,6 +59,18 @@ namespace DRAREMEX.Tests
             Assert.True(App.Until(() => App.Cell("P01_01", "状态") == "√"));
             SetValue("P01_01", "");
             Assert.True(App.Until(() => App.Cell("P01_01", "状态") == ""));
+            // A ticked row given a bad value loses its tick in the same check, run here as timer1 runs it.
+            foreach (string bad in new[] { "999999", "abc" })
+            {
+                SetValue("P01_01", "12");
+                Assert.True(App.Until(() => App.Cell("P01_01", "状态") == "√"));
+                Assert.Equal("", App.Ui(() =>
+                {
+                    App.Row("P01_01").Cells["设置值"].Value = bad;
+                    Tab1.cellSet_Check(G);
+                    return Convert.ToString(App.Row("P01_01").Cells["状态"].Value);
+                }));
+            }
         }
 
         [Fact]
