@@ -61,8 +61,7 @@ namespace DRAREMEX
             cmd.CommandType = CommandType.Text;
             // An empty or missing file still opens in SQLite, so the table count is what tells a
             // usable database apart from a blank one.
-            // A file that is not a database throws here; the connection is closed and the file
-            // counts as unusable.
+            // A file that is not a database throws here and counts as holding no tables.
             int resultCount;
             try
             {
@@ -70,8 +69,7 @@ namespace DRAREMEX
             }
             catch
             {
-                con.Close();
-                return false;
+                resultCount = 0;
             }
             con.Close();
 

@@ -584,7 +584,8 @@ namespace DRAREMEX
                                 Int64 max_value = Convert.ToInt64(dataGridView1.Rows[j].Cells["最大值"].Value.ToString());
 
                                 // The limits are inclusive. A value outside them clears the entry
-                                // and its tick, and skips the styling at the end of the loop for this row.
+                                // and its tick, and skips the styling at the end of the loop for
+                                // this row.
                                 if (set_Int64 > max_value || set_Int64 < min_value)
                                 {
                                     dataGridView1.Rows[j].Cells["设置值"].Value = "";
