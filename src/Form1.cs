@@ -125,8 +125,8 @@ namespace DRAREMEX
             ControlZoom.dgvWindowSetInit();
             // The size at load time is the base for all later scaling. It must be saved before
             // setTag records the original control bounds.
-            ControlZoom.mainFormX = (int)this.Width;
-            ControlZoom.mainFormY = (int)this.Height;
+            ControlZoom.mainFormX = this.Width;
+            ControlZoom.mainFormY = this.Height;
             ControlZoom.setTag(this);
 
             Tab0.tb0_Init();//后台创建名称重复组件
@@ -142,7 +142,7 @@ namespace DRAREMEX
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             //关窗提醒
-            Boolean backersWorkers1 = backgroundWorker1.IsBusy;
+            Boolean worker1_IsBusy = backgroundWorker1.IsBusy;
             // Both workers are asked to stop before the prompt. If the user cancels closing, the
             // polling worker is restarted only if it had been running; the scan worker is not
             // restarted.
@@ -154,7 +154,7 @@ namespace DRAREMEX
             }
             else
             {
-                if (backersWorkers1)
+                if (worker1_IsBusy)
                 {
                     DgvRefreshIsBusy = false;//被取消的轮询可能没有释放表格刷新锁
                     backgroundWorker1.RunWorkerAsync();
@@ -379,14 +379,11 @@ namespace DRAREMEX
 
         private void backgroundWorker2_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            object _error;
-            _error = e.UserState;
-
             // UserState codes: 0 port error, 1 cancelled, 2 attempt under way, 3 found, 4 port
             // lost, 5 none found, 6 version mismatch.
-            if (_error is int)
+            if (e.UserState is int)
             {
-                switch ((int)_error)
+                switch ((int)e.UserState)
                 {
                     case 0:
                         F1.label提示框.ForeColor =  Color.Red;
@@ -504,7 +501,7 @@ namespace DRAREMEX
             catch(Exception ex)
             {
                 F1.label提示框.ForeColor =  Color.Red;
-                F1.label提示框.Text = ex.Message.ToString();
+                F1.label提示框.Text = ex.Message;
                 return;
             }
             // The worker is started only after every check has passed, so polling never runs
@@ -714,7 +711,7 @@ namespace DRAREMEX
         private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
         {
             //焦点动作：comboxshow
-            if (combox_dg.Visible == true && (e.KeyValue > 36 && e.KeyValue < 41))
+            if (combox_dg.Visible == true && (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down))
             {
                 e.Handled = true;
             }
@@ -781,7 +778,7 @@ namespace DRAREMEX
             status = combox_dg.Text;
             // Items are expected to be in the form "value:description", and only the part before
             // the colon is written to the cell. An item with no colon would throw here.
-            value = status.Substring(0, status.ToString().IndexOf(":"));
+            value = status.Substring(0, status.IndexOf(":"));
             dataGridView1.Rows[rowIndex].Cells["设置值"].Value = value;//设置值
 
 
@@ -811,7 +808,7 @@ namespace DRAREMEX
                 {
                     DgvRefreshIsBusy = true;
 
-                    List<ushort> loursOFDate = new List<ushort>();
+                    List<ushort> read_List = new List<ushort>();
                     for (int i = 0; i < Sqlcode.StartAddress.Length; i++)
                     {
                         if (backgroundWorker1.CancellationPending == true)
@@ -823,19 +820,19 @@ namespace DRAREMEX
                         // Each block read is appended only on success. A single failed block
                         // leaves the list short, and the count check below then rejects the whole
                         // pass instead of shifting later values into the wrong rows.
-                        ushort[] tempoaray = modbus.Modbus_Read_reg(station, Sqlcode.StartAddress[i], Sqlcode.Registerlength[i]);
+                        ushort[] block_Data = modbus.Modbus_Read_reg(station, Sqlcode.StartAddress[i], Sqlcode.Registerlength[i]);
                         if (modbus.modbus_Tx_Status == 0)
                         {
-                            loursOFDate.AddRange(tempoaray);
+                            read_List.AddRange(block_Data);
                         }
                         Thread.Sleep(5);
                     }
                     // The count must equal the full register length so that index positions such
                     // as mcuVersionRegisterIndex line up with the table order. Checking
                     // modbus_Tx_Status again means the last read also has to have succeeded.
-                    if (loursOFDate.Count == Sqlcode.dgvAll_Registerlength && modbus.modbus_Tx_Status == 0)
+                    if (read_List.Count == Sqlcode.dgvAll_Registerlength && modbus.modbus_Tx_Status == 0)
                     {
-                        currt_mcuVersion[0] = loursOFDate[Sqlcode.mcuVersionRegisterIndex];
+                        currt_mcuVersion[0] = read_List[Sqlcode.mcuVersionRegisterIndex];
 
                         //调试版本控制
                         if (currt_mcuVersion[0] < mcuVersion_min || currt_mcuVersion[0] > mcuVersion_max)
@@ -848,8 +845,7 @@ namespace DRAREMEX
                             return;
                         }
 
-                        read_arry = new ushort[loursOFDate.Count];
-                        read_arry = loursOFDate.ToArray();
+                        read_arry = read_List.ToArray();
                         backgroundWorker1.ReportProgress(0, 0);
                     }
                     else
@@ -913,10 +909,8 @@ namespace DRAREMEX
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            string stu;
             // UserState carries the state code; it is compared as a string.
-            stu = e.UserState.ToString();
-            switch (stu)
+            switch (e.UserState.ToString())
             {
                 case "0":
 
