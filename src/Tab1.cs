@@ -478,8 +478,8 @@ namespace DRAREMEX
             // and two words, low word first, for 32-bit types. For an unknown type, data[1] stays
             // null and only an error message is raised, so callers must check data[1].
             UInt16[][] data = new UInt16[2][];
-            UInt16 funName = Sqlcode.funNameToAddr(dataGridView1.Rows[rowsId].Cells["功能编号"].Value.ToString());
-            data[0] = new UInt16[] {funName};
+            UInt16 addr = Sqlcode.funNameToAddr(dataGridView1.Rows[rowsId].Cells["功能编号"].Value.ToString());
+            data[0] = new UInt16[] {addr};
             object set_data = dataGridView1.Rows[rowsId].Cells["设置值"].Value;
             UInt16[] setData_1 = new UInt16[] { 0 };
             UInt16[] setData_2 = new UInt16[] { 0, 0 };
@@ -517,17 +517,17 @@ namespace DRAREMEX
                     data[1] = setData_2;
                     break;
                 case "Int32":
-                    int set_VAL = Convert.ToInt32(set_data);
+                    int i32_setVal = Convert.ToInt32(set_data);
                     UInt32 setVal;
-                    if (set_VAL >= 0)
+                    if (i32_setVal >= 0)
                     {
-                        setVal = (UInt32)set_VAL;
+                        setVal = (UInt32)i32_setVal;
                     }
                     else
                     {
                         // Adding 2^32 keeps the bit pattern of a negative value. For example, -2
                         // becomes 0xFFFFFFFE, sent as 0xFFFE then 0xFFFF.
-                        setVal = (UInt32)(set_VAL + 0x100000000);
+                        setVal = (UInt32)(i32_setVal + 0x100000000);
                     }
                     setData_2[0] = (UInt16)(setVal & 0xFFFF);
                     setData_2[1] = (UInt16)(setVal >> 16);
@@ -561,14 +561,13 @@ namespace DRAREMEX
         {
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
-                int j = i;
                 // Only rows that have a read value and a real entry are checked, and that are
                 // neither display-only nor reserved. Every other row loses its tick mark.
-                if (dataGridView1.Rows[j].Cells["当前值"].Value.ToString() != "" &&
-                        dataGridView1.Rows[j].Cells["设置值"].Value.ToString() != "" &&
-                        dataGridView1.Rows[j].Cells["设置值"].Value.ToString() != "---" &&
-                        dataGridView1.Rows[j].Cells["出厂值"].Value.ToString() != "仅显示" &&
-                        dataGridView1.Rows[j].Cells["出厂值"].Value.ToString() != "保留")
+                if (dataGridView1.Rows[i].Cells["当前值"].Value.ToString() != "" &&
+                        dataGridView1.Rows[i].Cells["设置值"].Value.ToString() != "" &&
+                        dataGridView1.Rows[i].Cells["设置值"].Value.ToString() != "---" &&
+                        dataGridView1.Rows[i].Cells["出厂值"].Value.ToString() != "仅显示" &&
+                        dataGridView1.Rows[i].Cells["出厂值"].Value.ToString() != "保留")
                 {
                     try
                     {
@@ -578,20 +577,20 @@ namespace DRAREMEX
                                 // Int64 parsing lets a 32-bit unsigned value and its limits be
                                 // compared without overflow. Text that is not numeric throws and
                                 // is handled by the catch below.
-                                Int64 set_Int64 = Convert.ToInt64(dataGridView1.Rows[j].Cells["设置值"].Value.ToString());
-                                Int64 cur_Int64 = Convert.ToInt64(dataGridView1.Rows[j].Cells["当前值"].Value.ToString());
-                                Int64 min_value = Convert.ToInt64(dataGridView1.Rows[j].Cells["最小值"].Value.ToString());
-                                Int64 max_value = Convert.ToInt64(dataGridView1.Rows[j].Cells["最大值"].Value.ToString());
+                                Int64 set_Int64 = Convert.ToInt64(dataGridView1.Rows[i].Cells["设置值"].Value.ToString());
+                                Int64 cur_Int64 = Convert.ToInt64(dataGridView1.Rows[i].Cells["当前值"].Value.ToString());
+                                Int64 min_value = Convert.ToInt64(dataGridView1.Rows[i].Cells["最小值"].Value.ToString());
+                                Int64 max_value = Convert.ToInt64(dataGridView1.Rows[i].Cells["最大值"].Value.ToString());
 
                                 // The limits are inclusive. A value outside them clears the entry
                                 // and its tick, and skips the styling at the end of the loop for
                                 // this row.
                                 if (set_Int64 > max_value || set_Int64 < min_value)
                                 {
-                                    dataGridView1.Rows[j].Cells["设置值"].Value = "";
-                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
+                                    dataGridView1.Rows[i].Cells["设置值"].Value = "";
+                                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "";
                                     Form1.my_MessageBoxgrade = "错误";
-                                    Form1.my_MessageBoxwarning = dataGridView1.Rows[j].Cells["功能编号"].Value.ToString() + "设置值不在范围内，已重置。请重新输入";
+                                    Form1.my_MessageBoxwarning = dataGridView1.Rows[i].Cells["功能编号"].Value.ToString() + "设置值不在范围内，已重置。请重新输入";
 
                                     continue;
                                 }
@@ -601,23 +600,23 @@ namespace DRAREMEX
                                 // unmarks it.
                                 if (set_Int64 != cur_Int64)
                                 {
-                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "√";
+                                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "√";
                                 }
                                 if (set_Int64 == cur_Int64)
                                 {
-                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
+                                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "";
                                 }
                                 break;
                             // In broadcast mode there is no read value to compare against, so any
                             // non-empty entry is marked for download.
                             case "广播模式":
-                                if (dataGridView1.Rows[j].Cells["设置值"].Value.ToString() != "")
+                                if (dataGridView1.Rows[i].Cells["设置值"].Value.ToString() != "")
                                 {
-                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "√";
+                                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "√";
                                 }
-                                if (dataGridView1.Rows[j].Cells["设置值"].Value.ToString() == "")
+                                if (dataGridView1.Rows[i].Cells["设置值"].Value.ToString() == "")
                                 {
-                                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
+                                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "";
                                 }
                                 break;
                             default:
@@ -626,27 +625,27 @@ namespace DRAREMEX
                     }
                     catch
                     {
-                        dataGridView1.Rows[j].Cells["设置值"].Value = "";
-                        Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
+                        dataGridView1.Rows[i].Cells["设置值"].Value = "";
+                        Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "";
                         Form1.my_MessageBoxgrade = "错误";
-                        Form1.my_MessageBoxwarning = dataGridView1.Rows[j].Cells["功能编号"].Value.ToString() + "设置值为非法数值，已重置。请重新输入";
+                        Form1.my_MessageBoxwarning = dataGridView1.Rows[i].Cells["功能编号"].Value.ToString() + "设置值为非法数值，已重置。请重新输入";
                     }
                 }
                 else
                 {
-                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value = "";
+                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value = "";
                 }
 
                 // A ticked row is highlighted. An unticked row takes the background of its 功能编号
                 // cell back, so the highlight never lingers.
-                if (Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value.ToString() == "√")
+                if (Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value.ToString() == "√")
                 {
-                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Style.ForeColor = Color.White;
-                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Style.BackColor = Color.DarkGreen;
+                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Style.ForeColor = Color.White;
+                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Style.BackColor = Color.DarkGreen;
                 }
-                if (Form1.F1.dataGridView1.Rows[j].Cells["状态"].Value.ToString() == "")
+                if (Form1.F1.dataGridView1.Rows[i].Cells["状态"].Value.ToString() == "")
                 {
-                    Form1.F1.dataGridView1.Rows[j].Cells["状态"].Style.BackColor = Form1.F1.dataGridView1.Rows[j].Cells["功能编号"].Style.BackColor;
+                    Form1.F1.dataGridView1.Rows[i].Cells["状态"].Style.BackColor = Form1.F1.dataGridView1.Rows[i].Cells["功能编号"].Style.BackColor;
                 }
             }
         }
