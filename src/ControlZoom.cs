@@ -58,7 +58,7 @@ namespace DRAREMEX
         {
             foreach (Control con in cons.Controls)
             {
-                string[] mytag = (con.Tag as string) == null ? null : ((string)con.Tag).Split(';');
+                string[] mytag = (con.Tag as string)?.Split(';');
                 if (mytag == null || mytag.Length != 5)
                 {
                     continue;
