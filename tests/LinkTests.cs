@@ -43,11 +43,11 @@ namespace DRAREMEX.Tests
             App.Ui(() => F.text站号.Text = "");
             Scan("1", "3");
             Assert.True(App.Until(() => F.label提示框.Text.StartsWith("扫描成功"), 30000), App.Ui(() => F.label提示框.Text));
-            Assert.Equal("2", App.Ui(() => F.text站号.Text));
+            Assert.Equal(App.Station.ToString(), App.Ui(() => F.text站号.Text));
             Assert.Equal("9600", App.Ui(() => F.combox波特率.Text));
             Assert.True(App.Ui(() => F.button开始扫描.Enabled && F.button通讯连接.Enabled && !F.button停止扫描.Enabled));
             // A second scan after the first left the port open, and a connect after it, work too.
-            Scan("2", "2");
+            Scan(App.Station.ToString(), App.Station.ToString());
             Assert.True(App.Until(() => F.label提示框.Text.StartsWith("扫描成功"), 30000), App.Ui(() => F.label提示框.Text));
             App.Connect();
         }
@@ -99,7 +99,7 @@ namespace DRAREMEX.Tests
             Assert.Equal("通讯站号不能大于254", ConnectAt("255"));
             Assert.Equal("通讯连接失败，请检查通讯参数与硬件连接！", ConnectAt("9"));
             App.Set("2=100");
-            Assert.Equal("调试版本与电机软件版本不匹配！电机软件版本需要在V120-199之间", ConnectAt("2"));
+            Assert.Equal("调试版本与电机软件版本不匹配！电机软件版本需要在V120-199之间", ConnectAt(App.Station.ToString()));
             App.Set("2=150");
             Assert.Equal("离线模式", App.Ui(() => Tab1.modeName));
             ConnectAt("0");
